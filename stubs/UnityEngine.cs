@@ -1,12 +1,7 @@
 // Stand-in for the Unity engine, which is not rebuilt: only the members that Distancia.cs uses.
 // Labels go to the console; PlayerPrefs keeps a file per key in the working folder.
-// Boo.Lang is an empty stand-in for the Boo namespaces that Distancia.cs imports.
 using System;
 using System.IO;
-
-namespace Boo.Lang
-{
-}
 
 namespace UnityEngine
 {

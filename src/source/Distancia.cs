@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using Boo;
-using Boo.Lang;
 
 [Serializable]
 public class Distancia : UnityEngine.MonoBehaviour
