@@ -27,7 +27,6 @@ public class Distancia : UnityEngine.MonoBehaviour
 	public virtual void OnGUI()
 	{
 		UnityEngine.GUIStyle textStyle = new UnityEngine.GUIStyle();
-		UnityEngine.GUIStyle textStyle2 = new UnityEngine.GUIStyle();
 		textStyle.fontSize = 32;
 		textStyle.normal.textColor = UnityEngine.Color.white;
 		UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 2.11f - UnityEngine.Screen.width / 2.2f, UnityEngine.Screen.height / 7 + UnityEngine.Screen.height / 12, UnityEngine.Screen.width / 4, UnityEngine.Screen.height / 8), "DISTANCE: " + pontos, textStyle);
